@@ -117,7 +117,7 @@ public class Room1BedRoomBeachController : RoomBedRoomBeachController {
 		Room1WashRoomgameObj.SetActive (false);
 	}
 	public void GoToRoom1Night1aOut(){
-		whichRoom1 = WhichRoom_Room1.enumRoom1Night1aIn;
+		whichRoom1 = WhichRoom_Room1.enumRoom1Night1aOut;
 		RenderSettings.skybox = matRoom1Night1aOut;
 		Room1Day1IngameObj.SetActive (false);
 		Room1Day1aOutgameObj.SetActive (false);

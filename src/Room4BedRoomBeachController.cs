@@ -49,8 +49,8 @@ public class Room4BedRoomBeachController : RoomBedRoomBeachController {
 		
 	public override void WhichButtonPressed(int buttonIndex){
 		if (buttonIndex == 1) {
-			// currentRoomNum always takes the pressed code, so a later day/night toggle replays
-			// exactly the same entry.
+			// currentRoomNum takes the pressed code, so a later day/night toggle replays exactly the
+			// same entry.
 			currentRoomNum = buttonIndex;
 			GoToRoom4_1 ();
 		} else if (buttonIndex == 2) {
@@ -67,9 +67,10 @@ public class Room4BedRoomBeachController : RoomBedRoomBeachController {
 			GoToRoom4_4 ();
 		}else if (buttonIndex == 4) {
 			// Button 4 leaves viewpoint 4 the way the visitor came: back to viewpoint 2 after
-			// entering with 24, otherwise to viewpoint 3. Only the value 24 selects viewpoint 2.
+			// entering with 24, otherwise to viewpoint 3. Only the value 24 selects viewpoint 2, so
+			// leaving for it stores 2: a replayed 4 would lead to viewpoint 3.
 			if (currentRoomNum == 24) {
-				currentRoomNum = 4;
+				currentRoomNum = 2;
 				GoToRoom4_2 ();
 			} else {
 				currentRoomNum = 4;
