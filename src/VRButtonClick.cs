@@ -50,7 +50,11 @@ public class VRButtonClick : MonoBehaviour
 	{
 		gazedAt = true;
 
-		// Each enter starts a new coroutine and overwrites the stored reference.
+		// Each enter stops the earlier gaze's coroutine before it starts its own.
+		if (ButtonClickRoutine != null)
+		{
+			StopCoroutine(ButtonClickRoutine);
+		}
 		ButtonClickRoutine = StartCoroutine(ButtonClick(buttonIndex));
 	}
 

@@ -39,6 +39,14 @@ public class TourTests
         Page("~2", 1);
         Assert.Equal(0, Tour.button.sliderOfButton.fillAmount);
         Assert.Equal(0, Tour.button.timer);
+        // A second enter before the exit keeps one fill running, at its own pace.
+        Tour.button.PointerEnter(2);
+        Tour.button.PointerEnter(2);
+        for (int frame = 0; frame < 30; frame++)
+        {
+            Engine.Frame();
+        }
+        Assert.InRange(Tour.button.sliderOfButton.fillAmount, 0.25f, 0.27f);
     }
 
     [Fact]
