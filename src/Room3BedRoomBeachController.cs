@@ -55,19 +55,19 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 	public override void WhichButtonPressed(int buttonIndex){
 		if (buttonIndex == 1) {
 			currentRoomNum = 1;
-			GoToRoom6_1 ();
+			GoToRoom3_1 ();
 		} else if (buttonIndex == 2) {
 			currentRoomNum = 2;
-			GoToRoom6_2 ();
+			GoToRoom3_2 ();
 		} else if (buttonIndex == 3) {
 			currentRoomNum = 3;
-			GoToRoom6_3 ();
+			GoToRoom3_3 ();
 		}else if (buttonIndex == 4) {
 			currentRoomNum = 4;
-			GoToRoom6_4 ();
+			GoToRoom3_4 ();
 		}else if (buttonIndex == 5) {
 			currentRoomNum = 5;
-			GoToRoom6_5 ();
+			GoToRoom3_5 ();
 		}else if (buttonIndex == 0) {
 			NightMoodOnOf ();
 		}else if (buttonIndex == 1000) {
@@ -75,7 +75,7 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 		}
 	}
 
-	private void GoToRoom6_1(){
+	private void GoToRoom3_1(){
 		if (currentRoom != null) {
 			currentRoom.SetActive (false);
 		}
@@ -93,7 +93,7 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 
 	}
 
-	private void GoToRoom6_2(){
+	private void GoToRoom3_2(){
 		if (currentRoom != null) {
 			currentRoom.SetActive (false);
 		}
@@ -103,12 +103,12 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 			Room6Day2InObj.SetActive (true);
 			RenderSettings.skybox = matRoom6Day2In;
 		} else {
-			// The fallback re-enters GoToRoom6_1, which deactivates currentRoom again. That object
+			// The fallback re-enters GoToRoom3_1, which deactivates currentRoom again. That object
 			// is already hidden, so the second call is harmless.
-			GoToRoom6_1 ();
+			GoToRoom3_1 ();
 		}
 	}
-	private void GoToRoom6_3(){
+	private void GoToRoom3_3(){
 		if (currentRoom != null) {
 			currentRoom.SetActive (false);
 		}
@@ -125,7 +125,7 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 		}
 	}
 
-	private void GoToRoom6_4(){
+	private void GoToRoom3_4(){
 		if (currentRoom != null) {
 			currentRoom.SetActive (false);
 		}
@@ -135,11 +135,11 @@ public class Room3BedRoomBeachController : RoomBedRoomBeachController {
 			Room6Day4InObj.SetActive (true);
 			RenderSettings.skybox = matRoom6Day4In;
 		} else {
-			GoToRoom6_3 ();
+			GoToRoom3_3 ();
 		}
 	}
 
-	private void GoToRoom6_5(){
+	private void GoToRoom3_5(){
 		if (currentRoom != null) {
 			currentRoom.SetActive (false);
 		}
